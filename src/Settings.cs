@@ -235,6 +235,8 @@ namespace Settings
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.ToString());
+                    // A short file leaves the fields half read: the defaults replace them.
+                    SetStandartData();
                     return false;
                 }
                 finally

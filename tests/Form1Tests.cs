@@ -206,11 +206,11 @@ namespace Settings.Tests
         }
 
         [Fact]
-        public void TooShortFileShowsErrorAndWritesWhatWasRead()
+        public void TooShortFileShowsErrorAndWritesDefaults()
         {
             File.WriteAllBytes(file, new byte[] { 0, 0, 4, 0, 0, 7 });
             Assert.Equal(new[] { "" }, Run(form => { }));
-            Assert.Equal(Tuple.Create(false, 1024, 600, true, 0), Read());
+            Assert.Equal(Tuple.Create(true, 800, 600, true, 0), Read());
         }
     }
 }
