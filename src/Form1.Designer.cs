@@ -3,8 +3,8 @@ namespace Settings
 {
     public partial class Form1 : Form
     {
+        Button save;
         Button SaveAndExit;
-        Button Exit;
         GroupBox groupBox1;
         RadioButton _1280x720;
         RadioButton _1024x748;
@@ -36,8 +36,8 @@ namespace Settings
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+            this.save = new System.Windows.Forms.Button();
             this.SaveAndExit = new System.Windows.Forms.Button();
-            this.Exit = new System.Windows.Forms.Button();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this._1024x600 = new System.Windows.Forms.RadioButton();
             this._1280x800 = new System.Windows.Forms.RadioButton();
@@ -60,27 +60,27 @@ namespace Settings
             this.pnlChange.SuspendLayout();
             this.SuspendLayout();
             // 
+            // save
+            // 
+            this.save.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.save.Location = new System.Drawing.Point(56, 227);
+            this.save.Name = "save";
+            this.save.Size = new System.Drawing.Size(137, 23);
+            this.save.TabIndex = 0;
+            this.save.Text = "Сохранить";
+            this.save.UseVisualStyleBackColor = true;
+            this.save.Click += new System.EventHandler(this.save_Click);
+            // 
             // SaveAndExit
             // 
             this.SaveAndExit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.SaveAndExit.Location = new System.Drawing.Point(56, 227);
+            this.SaveAndExit.Location = new System.Drawing.Point(207, 227);
             this.SaveAndExit.Name = "SaveAndExit";
             this.SaveAndExit.Size = new System.Drawing.Size(137, 23);
-            this.SaveAndExit.TabIndex = 0;
-            this.SaveAndExit.Text = "Сохранить";
+            this.SaveAndExit.TabIndex = 1;
+            this.SaveAndExit.Text = "Сохранить и выйти";
             this.SaveAndExit.UseVisualStyleBackColor = true;
-            this.SaveAndExit.Click += new System.EventHandler(this.save_Click);
-            // 
-            // Exit
-            // 
-            this.Exit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.Exit.Location = new System.Drawing.Point(207, 227);
-            this.Exit.Name = "Exit";
-            this.Exit.Size = new System.Drawing.Size(137, 23);
-            this.Exit.TabIndex = 1;
-            this.Exit.Text = "Сохранить и выйти";
-            this.Exit.UseVisualStyleBackColor = true;
-            this.Exit.Click += new System.EventHandler(this.SaveAndExit_Click);
+            this.SaveAndExit.Click += new System.EventHandler(this.SaveAndExit_Click);
             // 
             // groupBox1
             // 
@@ -272,8 +272,8 @@ namespace Settings
             this.Controls.Add(this.pnlChange);
             this.Controls.Add(this.chkOnlyIndivid);
             this.Controls.Add(this.standart);
-            this.Controls.Add(this.Exit);
             this.Controls.Add(this.SaveAndExit);
+            this.Controls.Add(this.save);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;

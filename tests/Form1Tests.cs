@@ -124,7 +124,7 @@ namespace Settings.Tests
                 Get<RadioButton>(form, "fullscreen").Checked = true;
                 Get<RadioButton>(form, "Direct3D9").Checked = true;
                 Get<CheckBox>(form, "chkOnlyIndivid").Checked = true;
-                Get<Button>(form, "SaveAndExit").PerformClick();
+                Get<Button>(form, "save").PerformClick();
                 Assert.True(form.Visible);
             });
             Assert.Equal(Tuple.Create(true, 640, 480, false, 1), Read());
@@ -137,7 +137,7 @@ namespace Settings.Tests
             Run(form =>
             {
                 Get<RadioButton>(form, "_1024x748").Checked = true;
-                Get<Button>(form, "Exit").PerformClick();
+                Get<Button>(form, "SaveAndExit").PerformClick();
                 Assert.True(form.IsDisposed);
             });
             Assert.Equal(Tuple.Create(false, 1024, 768, true, 0), Read());
@@ -181,7 +181,7 @@ namespace Settings.Tests
             Directory.Delete(Path.Combine(dir, "Media"));
             var captions = Run(form =>
             {
-                Get<Button>(form, "SaveAndExit").PerformClick();
+                Get<Button>(form, "save").PerformClick();
                 Assert.True(form.Visible);
             });
             Assert.Equal(new[] { ReadError, WriteError, WriteError }, captions);
@@ -200,7 +200,7 @@ namespace Settings.Tests
                 Assert.True(Checked(form, shown));
                 Assert.Equal(api == 0, Checked(form, "OpenGL"));
                 Assert.Equal(api == 1, Checked(form, "Direct3D9"));
-                Get<Button>(form, "SaveAndExit").PerformClick();
+                Get<Button>(form, "save").PerformClick();
             });
             Assert.Equal(Tuple.Create(false, savedWidth, savedHeight, true, api == 1 ? 1 : 0), Read());
         }
