@@ -7,9 +7,9 @@ namespace Settings
         Button SaveAndExit;
         GroupBox groupBox1;
         RadioButton _1280x720;
-        RadioButton _1024x748;
+        RadioButton _1024x768;
         RadioButton _800x600;
-        RadioButton _640x460;
+        RadioButton _640x480;
         GroupBox groupBox2;
         RadioButton fullscreen;
         RadioButton windowed;
@@ -42,9 +42,9 @@ namespace Settings
             this._1024x600 = new System.Windows.Forms.RadioButton();
             this._1280x800 = new System.Windows.Forms.RadioButton();
             this._1280x720 = new System.Windows.Forms.RadioButton();
-            this._1024x748 = new System.Windows.Forms.RadioButton();
+            this._1024x768 = new System.Windows.Forms.RadioButton();
             this._800x600 = new System.Windows.Forms.RadioButton();
-            this._640x460 = new System.Windows.Forms.RadioButton();
+            this._640x480 = new System.Windows.Forms.RadioButton();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.fullscreen = new System.Windows.Forms.RadioButton();
             this.windowed = new System.Windows.Forms.RadioButton();
@@ -87,9 +87,9 @@ namespace Settings
             this.groupBox1.Controls.Add(this._1024x600);
             this.groupBox1.Controls.Add(this._1280x800);
             this.groupBox1.Controls.Add(this._1280x720);
-            this.groupBox1.Controls.Add(this._1024x748);
+            this.groupBox1.Controls.Add(this._1024x768);
             this.groupBox1.Controls.Add(this._800x600);
-            this.groupBox1.Controls.Add(this._640x460);
+            this.groupBox1.Controls.Add(this._640x480);
             this.groupBox1.Location = new System.Drawing.Point(12, 12);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(157, 172);
@@ -130,16 +130,16 @@ namespace Settings
             this._1280x720.Text = "1280x720";
             this._1280x720.UseVisualStyleBackColor = true;
             // 
-            // _1024x748
+            // _1024x768
             // 
-            this._1024x748.AutoSize = true;
-            this._1024x748.Location = new System.Drawing.Point(25, 70);
-            this._1024x748.Name = "_1024x748";
-            this._1024x748.Size = new System.Drawing.Size(72, 17);
-            this._1024x748.TabIndex = 2;
-            this._1024x748.TabStop = true;
-            this._1024x748.Text = "1024х748";
-            this._1024x748.UseVisualStyleBackColor = true;
+            this._1024x768.AutoSize = true;
+            this._1024x768.Location = new System.Drawing.Point(25, 70);
+            this._1024x768.Name = "_1024x768";
+            this._1024x768.Size = new System.Drawing.Size(72, 17);
+            this._1024x768.TabIndex = 2;
+            this._1024x768.TabStop = true;
+            this._1024x768.Text = "1024х748";
+            this._1024x768.UseVisualStyleBackColor = true;
             // 
             // _800x600
             // 
@@ -152,16 +152,16 @@ namespace Settings
             this._800x600.Text = "800х600";
             this._800x600.UseVisualStyleBackColor = true;
             // 
-            // _640x460
+            // _640x480
             // 
-            this._640x460.AutoSize = true;
-            this._640x460.Location = new System.Drawing.Point(25, 23);
-            this._640x460.Name = "_640x460";
-            this._640x460.Size = new System.Drawing.Size(66, 17);
-            this._640x460.TabIndex = 0;
-            this._640x460.TabStop = true;
-            this._640x460.Text = "640х460";
-            this._640x460.UseVisualStyleBackColor = true;
+            this._640x480.AutoSize = true;
+            this._640x480.Location = new System.Drawing.Point(25, 23);
+            this._640x480.Name = "_640x480";
+            this._640x480.Size = new System.Drawing.Size(66, 17);
+            this._640x480.TabIndex = 0;
+            this._640x480.TabStop = true;
+            this._640x480.Text = "640х460";
+            this._640x480.UseVisualStyleBackColor = true;
             // 
             // groupBox2
             // 

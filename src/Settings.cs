@@ -33,17 +33,17 @@ namespace Settings
             switch (opt.Width)
             {
                 case (640):
-                    _640x460.Checked = true;
+                    _640x480.Checked = true;
                     break;
                 case (800):
                     _800x600.Checked = true;
                     break;
-                // Any height other than 600 selects _1024x748, which saves 1024×768.
+                // Any height other than 600 selects _1024x768.
                 case (1024):
                     if (opt.Height == 600)
                         _1024x600.Checked = true;
                     else
-                        _1024x748.Checked = true;
+                        _1024x768.Checked = true;
                     break;
                 case (1280):
                     if (opt.Height == 720)
@@ -82,9 +82,9 @@ namespace Settings
 
         void UpdateDataFromForm()
         {
-            // The names don't match the stored sizes: _640x460 stores 640×480 and _1024x748 stores
+            // The labels don't match the stored sizes: "640х460" stores 640×480 and "1024х748" stores
             // 1024×768.
-            if (_640x460.Checked)
+            if (_640x480.Checked)
             {
                 opt.Width = 640;
                 opt.Height = 480;
@@ -96,7 +96,7 @@ namespace Settings
                     opt.Height = 600;
                 }
                 else
-                    if (_1024x748.Checked)
+                    if (_1024x768.Checked)
                     {
                         opt.Width = 1024;
                         opt.Height = 768;

@@ -120,7 +120,7 @@ namespace Settings.Tests
             Write(false, 800, 600, true, 0);
             Run(form =>
             {
-                Get<RadioButton>(form, "_640x460").Checked = true;
+                Get<RadioButton>(form, "_640x480").Checked = true;
                 Get<RadioButton>(form, "fullscreen").Checked = true;
                 Get<RadioButton>(form, "Direct3D9").Checked = true;
                 Get<CheckBox>(form, "chkOnlyIndivid").Checked = true;
@@ -136,7 +136,7 @@ namespace Settings.Tests
             Write(false, 800, 600, true, 0);
             Run(form =>
             {
-                Get<RadioButton>(form, "_1024x748").Checked = true;
+                Get<RadioButton>(form, "_1024x768").Checked = true;
                 Get<Button>(form, "SaveAndExit").PerformClick();
                 Assert.True(form.IsDisposed);
             });
@@ -188,7 +188,7 @@ namespace Settings.Tests
         }
 
         [Theory]
-        [InlineData(1024, 700, 1, "_1024x748", 1024, 768)]
+        [InlineData(1024, 700, 1, "_1024x768", 1024, 768)]
         [InlineData(1280, 720, 0, "_1280x720", 1280, 720)]
         [InlineData(1280, 900, 0, "_1280x800", 1280, 800)]
         [InlineData(1000, 600, 7, "_800x600", 800, 600)]
