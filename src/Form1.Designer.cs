@@ -62,7 +62,7 @@ namespace Settings
             // 
             // save
             // 
-            this.save.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.save.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.save.Location = new System.Drawing.Point(56, 227);
             this.save.Name = "save";
             this.save.Size = new System.Drawing.Size(137, 23);
@@ -73,7 +73,7 @@ namespace Settings
             // 
             // SaveAndExit
             // 
-            this.SaveAndExit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.SaveAndExit.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.SaveAndExit.Location = new System.Drawing.Point(207, 227);
             this.SaveAndExit.Name = "SaveAndExit";
             this.SaveAndExit.Size = new System.Drawing.Size(137, 23);
@@ -254,7 +254,7 @@ namespace Settings
             // 
             // standart
             // 
-            this.standart.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.standart.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.standart.AutoSize = true;
             this.standart.Location = new System.Drawing.Point(262, 203);
             this.standart.Name = "standart";
